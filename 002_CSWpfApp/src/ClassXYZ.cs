@@ -1,0 +1,33 @@
+namespace CSWpfApp
+{
+    partial class ClassXYZ
+    {
+        private string displayName;
+
+        public void MethodXYZ(string name)
+        {
+            int dataVar1 = 1;
+            // The argument passed is 3, since dataVar1 is 1.
+            string result = InternalMethod(dataVar1 + 2);
+            // The caller's name goes to the data2 parameter, and result goes to the parameter
+            // called name.
+            object result2 = AnotherInternalMethod(name, result);
+        }
+
+        private object AnotherInternalMethod(string data2, string name)
+        {
+            string result = InternalMethod(2);
+            object result2 = AnotherInternalMethod(result, name);
+            return result;
+        }
+
+        /// <summary>
+        /// Reads and writes the field directly with no checks, so null is accepted.
+        /// </summary>
+        public string DisplayName
+        {
+            get { return displayName; }
+            set { displayName = value; }
+        }
+    }
+}
