@@ -17,8 +17,15 @@ namespace CSWpfApp
         private object AnotherInternalMethod(string data2, string name)
         {
             string result = InternalMethod(2);
-            object result2 = AnotherInternalMethod(result, name);
             return result;
+        }
+
+        /// <summary>
+        /// Gives back the number as text.
+        /// </summary>
+        private string InternalMethod(int value)
+        {
+            return value.ToString();
         }
 
         /// <summary>
