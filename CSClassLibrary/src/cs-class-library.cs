@@ -15,8 +15,8 @@ namespace CSClassLibrary
         public void Method()
         {
             // A new customer each call; nothing outlives this method.
-            Customer object1 = new Customer();
-            object1.LoadAll();
+            Customer customer = new Customer();
+            customer.LoadAll();
         }
     }
 }
