@@ -11,13 +11,12 @@ namespace CSWpfApp
             string result = InternalMethod(dataVar1 + 2);
             // The caller's name goes to the data2 parameter, and result goes to the parameter
             // called name.
-            object result2 = AnotherInternalMethod(name, result);
+            AnotherInternalMethod(name, result);
         }
 
         private object AnotherInternalMethod(string data2, string name)
         {
-            string result = InternalMethod(2);
-            return result;
+            return InternalMethod(2);
         }
 
         /// <summary>
