@@ -9,12 +9,10 @@ namespace CSWpfApp
             int dataVar1 = 1;
             // The argument passed is 3, since dataVar1 is 1.
             string result = InternalMethod(dataVar1 + 2);
-            // The caller's name goes to the data2 parameter, and result goes to the parameter
-            // called name.
             AnotherInternalMethod(name, result);
         }
 
-        private object AnotherInternalMethod(string data2, string name)
+        private object AnotherInternalMethod(string name, string result)
         {
             return InternalMethod(2);
         }
