@@ -18,7 +18,7 @@ namespace CSWpfApp
         {
             var connectionString = Settings.Default.ConnectionString;
             // The default is substituted before display, so the message box never receives null.
-            connectionString = NewMethod (connectionString);
+            connectionString = ConnectionStringOrDefault(connectionString);
             MessageBox.Show(connectionString);
         }
 
@@ -26,7 +26,7 @@ namespace CSWpfApp
         /// Only null is replaced by the default text; an empty setting is returned unchanged and
         /// shows an empty message box.
         /// </summary>
-        private static string NewMethod(string connectionString)
+        private static string ConnectionStringOrDefault(string connectionString)
         {
             if (connectionString is null)
             {
